@@ -1,4 +1,5 @@
 using System;
+using Webmaster_Toolkit.Classes;
 using Xunit;
 
 namespace Webmaster_Toolkit.Tests
@@ -15,13 +16,13 @@ namespace Webmaster_Toolkit.Tests
         [InlineData("a/b/cdefg/old.html", "/new.html", 301, "Redirect 301 /old.html /new.html")]
         public void GetRewriteRuleWritesTheApacheLine(string oldUrl, string newUrl, int code, string expected)
         {
-            Assert.Equal(expected + Environment.NewLine, new Classes.Redirect(oldUrl, newUrl, code).getRewriteRule());
+            Assert.Equal(expected + Environment.NewLine, new Redirect(oldUrl, newUrl, code).getRewriteRule());
         }
 
         [Fact]
         public void ToStringShowsOldUrlAndCode()
         {
-            Assert.Equal("http://example.com/old.html | 410", new Classes.Redirect("http://example.com/old.html", "", 410).ToString());
+            Assert.Equal("http://example.com/old.html | 410", new Redirect("http://example.com/old.html", "", 410).ToString());
         }
     }
 }
