@@ -43,7 +43,8 @@ namespace Webmaster_Toolkit.Classes
         public string getRewriteRule()
         {
             int schemeEnd = this.OldUrl.IndexOf("://");
-            string start_rule = this.OldUrl.Substring(this.OldUrl.IndexOf("/", schemeEnd >= 0 ? schemeEnd + 3 : 7));
+            int pathStart = this.OldUrl.IndexOf("/", schemeEnd >= 0 ? schemeEnd + 3 : 0);
+            string start_rule = pathStart >= 0 ? this.OldUrl.Substring(pathStart) : "/";
             string result;
 
             switch (this.HttpStatus)

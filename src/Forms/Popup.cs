@@ -31,15 +31,18 @@ namespace Webmaster_Toolkit.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
         private void Popup_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // This runs on every close, not only after Save, so any close writes the fields into
-            // the caller's Redirect. It throws if no item is selected or the item's text is not
-            // numeric.
-            this.Selected.HttpStatus = int.Parse(cmbStatuscode.SelectedItem.ToString());
+            // Only a close by Save writes the fields into the caller's Redirect; with no item
+            // selected the code is left as it was.
+            if (this.DialogResult != DialogResult.OK)
+                return;
+            if (cmbStatuscode.SelectedItem != null)
+                this.Selected.HttpStatus = int.Parse(cmbStatuscode.SelectedItem.ToString());
             this.Selected.NewUrl = txtNewURL.Text;
             this.Selected.OldUrl = txtOldURL.Text;
         }
